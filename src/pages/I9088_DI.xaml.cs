@@ -1,7 +1,6 @@
 using System;
 
 using pac8088WNet;
-using pac8088WNet.el8088;
 
 using Windows.Foundation;
 using Windows.Foundation.Collections;

@@ -1467,6 +1467,7 @@ namespace i8088W_Basic_Info_Csharp
          // 
          // timer1
          // 
+         this.timer1.Enabled = true;
          this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
          // 
          // DI1_lab

@@ -173,14 +173,14 @@ short pac_i8088W_SetSyncChannel(int slot, int ch, short enBit)
    return 0;
 }
 
-short pac_i8088W_GetSyncChannel(int slot, int ch, short **sycArr)
+short pac_i8088W_GetSyncChannel(int slot, int ch, short *sycArr)
 {
    module *m = at(slot);
    int i;
    if (!m || ch < 0 || ch >= CHANNELS)
       return -1;
    for (i = 0; i < CHANNELS; i++)
-      (*sycArr)[i] = m->ch[i].sync;
+      sycArr[i] = m->ch[i].sync;
    return 0;
 }
 

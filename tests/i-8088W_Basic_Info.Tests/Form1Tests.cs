@@ -82,8 +82,8 @@ public class Form1Tests : IDisposable
       Assert.Equal(string.Format("{0:X4}", pac8088W.FirmwareVersion(0)), Control<TextBox>("HW_FW_txt").Text);
    }
 
-   [Fact]
-   public void ChoosingAnEmptySlotSaysSoAndKeepsTheSlot()
+   // runs the step, closes the message box that it opens and hands back its text
+   private string MessageOf(Action step)
    {
       string said = null;
       Timer answer = new Timer { Interval = 200 };
@@ -95,7 +95,14 @@ public class Form1Tests : IDisposable
          box.Close();
       };
       answer.Start();
-      Control<ComboBox>("Slot_cmb").SelectedIndex = 3;
+      step();
+      return said;
+   }
+
+   [Fact]
+   public void ChoosingAnEmptySlotSaysSoAndKeepsTheSlot()
+   {
+      string said = MessageOf(() => Control<ComboBox>("Slot_cmb").SelectedIndex = 3);
 
       Assert.Equal("No I-8088W at slot 3", said);
       Assert.Equal(0, Control<int>("slot"));
@@ -123,7 +130,23 @@ public class Form1Tests : IDisposable
       Assert.Equal(20000u, hz);
       Assert.Equal(300, duty);
       Assert.Equal(2, trigger);
-      Assert.Equal(1, sync[2]);
+      Assert.Equal(new short[] { 0, 0, 1, 0, 0, 0, 0, 0 }, sync);
+   }
+
+   [Fact]
+   public void SetWithAWrongNumberSaysSoAndSendsNothing()
+   {
+      uint hz = 0, before = 0;
+      ushort duty = 0;
+      pac8088W.GetRealPWMDuty_Deci(0, 1, ref before, ref duty);
+      Control<TextBox>("C1_FREQ_txt").Text = "3000";
+      Control<TextBox>("C1_BurstCnt_txt").Text = "70000";
+
+      string said = MessageOf(() => Control<Button>("C1_Set_btn").PerformClick());
+
+      pac8088W.GetRealPWMDuty_Deci(0, 1, ref hz, ref duty);
+      Assert.Equal("Wrong FREQ, Duty or Burst Count at CH1", said);
+      Assert.Equal(before, hz);
    }
 
    [Fact]

@@ -203,10 +203,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //-------------------
          int i = 0;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -222,10 +229,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 1;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -241,10 +255,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 2;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -260,10 +281,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 3;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -279,10 +307,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 4;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -298,10 +333,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 5;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -317,10 +359,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 6;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {
@@ -336,10 +385,17 @@ namespace i8088W_Basic_Info_Csharp
       {
          //------------------
          int i = 7;
+         uint hz;
+         ushort duty, burst;
          //------------------
-         pac8088W.SetPWMDuty(slot, i, uint.Parse(FREQ_txt[i].Text), ushort.Parse(Duty_txt[i].Text));
+         if (!uint.TryParse(FREQ_txt[i].Text, out hz) || !ushort.TryParse(Duty_txt[i].Text, out duty) || !ushort.TryParse(BurstCnt_txt[i].Text, out burst))
+         {
+            MessageBox.Show(string.Format("Wrong FREQ, Duty or Burst Count at CH{0}", i));
+            return;
+         }
+         pac8088W.SetPWMDuty(slot, i, hz, duty);
          pac8088W.SetPWMCountMode(slot, i, (byte)Mode_cmb[i].SelectedIndex);
-         pac8088W.SetBurstCount(slot, i, ushort.Parse(BurstCnt_txt[i].Text));
+         pac8088W.SetBurstCount(slot, i, burst);
          pac8088W.SetHardwareTrigChannel(slot, i, HWTrigger_cmb[i].SelectedIndex);
          if (SYNC_ckb[i].Checked)
          {

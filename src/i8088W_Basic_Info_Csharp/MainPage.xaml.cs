@@ -38,6 +38,8 @@ namespace i8088W_Basic_Info_Csharp
             }
             else
             {
+                Firmware_ver_txt.Text = "";
+                Split_btn.IsEnabled = false;
                 Status_txt.Text = "Init Failed!!";
                 slot = -1;
             }

@@ -297,129 +297,241 @@ namespace i8088W_Basic_Info_Csharp.Pages
         private void S0_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 0;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S1_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 1;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S2_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 2;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S3_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 3;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S4_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 4;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S5_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 5;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S6_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 6;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S7_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 7;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S8_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 8;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S9_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 9;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S10_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 10;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S11_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 11;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S12_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 12;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S13_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 13;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S14_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 14;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void S15_btn_Click(object sender, RoutedEventArgs e)
         {
             Int16 ch = 15;
+            UInt32 hz;
+            UInt16 duty, burst;
+            if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
+            {
+                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
-            pac8088WNet.pac8088W.SetBurstCount(slot, ch, UInt16.Parse(this.Burst_txt[ch].Text));
-            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, UInt32.Parse(this.FREQ_txt[ch].Text), UInt16.Parse(this.Duty_txt[ch].Text));
+            pac8088WNet.pac8088W.SetBurstCount(slot, ch, burst);
+            pac8088WNet.pac8088W.SetPWMDuty(slot, ch, hz, duty);
         }
 
         private void ST0_btn_Click(object sender, RoutedEventArgs e)

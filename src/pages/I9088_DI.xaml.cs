@@ -32,7 +32,13 @@ namespace i8088W_Basic_Info_Csharp.Pages
         }
         private void Set_btn_Click(object sender, RoutedEventArgs e)
         {
-            pac8088W.SetLowPassFilter(slot, Int32.Parse(LPF_txt.Text));
+            int LPF = 0;
+            if (!Int32.TryParse(LPF_txt.Text, out LPF))
+            {
+                new Windows.UI.Popups.MessageDialog("Wrong Low Pass Filter").ShowAsync();
+                return;
+            }
+            pac8088W.SetLowPassFilter(slot, LPF);
         }
 
         private void Read_DI_btn_Click(object sender, RoutedEventArgs e)

@@ -24,6 +24,16 @@ namespace i8088W_Basic_Info_Csharp.Pages
         private void Set_btn_Click(object sender, RoutedEventArgs e)
         {
             short mode = 0;
+            uint value = 0;
+            try
+            {
+                value = Convert.ToUInt32(Power_on_value_txt.Text, 16);
+            }
+            catch (Exception)
+            {
+                new Windows.UI.Popups.MessageDialog("Wrong Power On Value").ShowAsync();
+                return;
+            }
             if (Power_on_mode_ckb.IsChecked == true)
             {
                 mode = 1;
@@ -33,7 +43,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
                 mode = 0;
             }
             pac8088W.SetPowerOnMode(slot, mode);
-            pac8088W.WritePowerOnValue(slot, Convert.ToUInt32(Power_on_value_txt.Text, 16));
+            pac8088W.WritePowerOnValue(slot, value);
         }
     }
 }

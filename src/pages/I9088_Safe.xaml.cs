@@ -11,6 +11,7 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace i8088W_Basic_Info_Csharp.Pages
@@ -19,6 +20,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
     public sealed partial class I9088_Safe : Page
     {
         short slot = 0;
+        CancellationTokenSource refresh_cts;
         public I9088_Safe()
         {
             this.InitializeComponent();
@@ -28,11 +30,28 @@ namespace i8088W_Basic_Info_Csharp.Pages
             base.OnNavigatedTo(e);
             slot = (short)e.Parameter;
         }
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            base.OnNavigatedFrom(e);
+            refresh_cts?.Cancel();
+        }
         private void Set_btn_Click(object sender, RoutedEventArgs e)
         {
             short en = 0;
             int over = 0;
-            pac8088W.WriteSafeValue(slot, Convert.ToUInt16(Safe_value_txt.Text, 16));
+            ushort safe = 0;
+            ushort wdt = 0;
+            try
+            {
+                safe = Convert.ToUInt16(Safe_value_txt.Text, 16);
+                wdt = ushort.Parse(WDT_txt.Text);
+            }
+            catch (Exception)
+            {
+                new Windows.UI.Popups.MessageDialog("Wrong Safe Value or WDT").ShowAsync();
+                return;
+            }
+            pac8088W.WriteSafeValue(slot, safe);
             if (Safe_en_ckb.IsChecked == true)
             {
                 en = 1;
@@ -49,7 +68,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             {
                 over = 0;
             }
-            pac8088W.SetModuleWDTConfig(slot, en, ushort.Parse(WDT_txt.Text), over);
+            pac8088W.SetModuleWDTConfig(slot, en, wdt, over);
         }
 
         private void Start_btn_Click(object sender, RoutedEventArgs e)
@@ -57,17 +76,18 @@ namespace i8088W_Basic_Info_Csharp.Pages
             if (Start_btn.Content.ToString() == "Start Refresh WDT")
             {
                 Start_btn.Content = "Stop Refresh WDT";
-                RefreshWDT();
+                refresh_cts = new CancellationTokenSource();
+                RefreshWDT(refresh_cts.Token);
             }
             else if (Start_btn.Content.ToString() == "Stop Refresh WDT")
             {
                 Start_btn.Content = "Start Refresh WDT";
-
+                refresh_cts.Cancel();
             }
         }
-        async void RefreshWDT()
+        async void RefreshWDT(CancellationToken token)
         {
-            while (Start_btn.Content.ToString() == "Stop Refresh WDT")
+            while (!token.IsCancellationRequested)
             {
                 pac8088W.RefreshModuleWDT(slot);
 

@@ -105,6 +105,8 @@ namespace i8088W_Basic_Info_Csharp.Pages
 
             short ii = 0;
             short ch = 0;
+            uint hz;
+            ushort duty, burst;
 
             Button btn = sender as Button;
 
@@ -118,12 +120,17 @@ namespace i8088W_Basic_Info_Csharp.Pages
                 }
             }
 
+            if (!ushort.TryParse(Burst_txt[ch].Text, out burst) || !uint.TryParse(FREQ_txt[ch].Text, out hz) || !ushort.TryParse(Duty_txt[ch].Text, out duty))
+            {
+                new Windows.UI.Popups.MessageDialog(string.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                return;
+            }
 
             pac8088W.SetPWMCountMode(slot, ch, (byte)Mode_cbx[ch].SelectedIndex);
 
-            pac8088W.SetBurstCount(slot, ch, ushort.Parse(Burst_txt[ch].Text));
+            pac8088W.SetBurstCount(slot, ch, burst);
 
-            pac8088W.SetPWMDuty(slot, ch, uint.Parse(FREQ_txt[ii].Text), ushort.Parse(Duty_txt[ch].Text));
+            pac8088W.SetPWMDuty(slot, ch, hz, duty);
 
             pac8088W.SetHardwareTrigChannel(slot, ch, (short)Trigger_cbx[ch].SelectedIndex);
         }

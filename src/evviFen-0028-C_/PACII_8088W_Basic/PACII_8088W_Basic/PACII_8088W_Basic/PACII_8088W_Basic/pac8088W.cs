@@ -6,8 +6,8 @@ namespace pac8088WNet
  
     public class pac8088W
     {
-         #region LANNOTRA
-        private class LANNOTRA
+         #region NativeMethods
+        private class NativeMethods
         {
             [DllImport("pac_i8088W_UWP_x64.dll")]
             public static extern short pac_i8088W_GetLibVersion();
@@ -115,24 +115,24 @@ namespace pac8088WNet
 
         public static short LibVersion()
         {
-            return LANNOTRA.pac_i8088W_GetLibVersion();
+            return NativeMethods.pac_i8088W_GetLibVersion();
         }
 
         public static short FirmwareVersion(int slot)
         {
-            return LANNOTRA.pac_i8088W_GetFirmwareVersion(slot);
+            return NativeMethods.pac_i8088W_GetFirmwareVersion(slot);
         }
 
         public static string LibDate()
         {
             byte[] ByteArr = new byte[32];
-            LANNOTRA.pac_i8088W_GetLibDate(ByteArr);
+            NativeMethods.pac_i8088W_GetLibDate(ByteArr);
             return AscArr2Str(ByteArr);
         }
 
         public static short Init(int slot)
         {
-            return LANNOTRA.pac_i8088W_Init(slot);
+            return NativeMethods.pac_i8088W_Init(slot);
         }
 
         private static string AscArr2Str(byte[] b)
@@ -147,154 +147,150 @@ namespace pac8088WNet
 
         public static short SetPWMDutyCount(int slot, int ch, uint Hi, uint Lo)
         {
-            return LANNOTRA.pac_i8088W_SetPWMDutyCount( slot, ch, Hi, Lo);
+            return NativeMethods.pac_i8088W_SetPWMDutyCount( slot, ch, Hi, Lo);
         }
 
         public static short SetPWMDuty(int slot, int ch, uint hz, ushort duty)
         {
-            return LANNOTRA.pac_i8088W_SetPWMDuty(slot, ch, hz, duty);
+            return NativeMethods.pac_i8088W_SetPWMDuty(slot, ch, hz, duty);
         }
 
         public static short SetPWMDuty_Deci(int slot, int ch, uint deci_Hz, ushort deci_duty)
         {
-            return LANNOTRA.pac_i8088W_SetPWMDuty_Deci(slot, ch, deci_Hz, deci_duty);
+            return NativeMethods.pac_i8088W_SetPWMDuty_Deci(slot, ch, deci_Hz, deci_duty);
         }
 
         public static short SetPWMDuty_Float(int slot, int ch, float f_hz, float f_duty)
         {
-            return LANNOTRA.pac_i8088W_SetPWMDuty_Float(slot, ch, f_hz, f_duty);
+            return NativeMethods.pac_i8088W_SetPWMDuty_Float(slot, ch, f_hz, f_duty);
         }
 
         public static short GetRealPWMDuty_Deci(int slot, int ch, ref uint deci_Hz, ref ushort deci_duty)
         {
-            return LANNOTRA.pac_i8088W_GetRealPWMDuty_Deci(slot, ch, ref deci_Hz, ref deci_duty);
+            return NativeMethods.pac_i8088W_GetRealPWMDuty_Deci(slot, ch, ref deci_Hz, ref deci_duty);
         }
 
         public static short SetPWMCountMode(int slot, int ch, byte countMode)
         {
-            return LANNOTRA.pac_i8088W_SetPWMCountMode(slot, ch, countMode);
+            return NativeMethods.pac_i8088W_SetPWMCountMode(slot, ch, countMode);
         }
 
         public static short SetBurstCount(int slot, int ch, ushort burstCount)
         {
-            return LANNOTRA.pac_i8088W_SetBurstCount(slot, ch, burstCount);
+            return NativeMethods.pac_i8088W_SetBurstCount(slot, ch, burstCount);
         }
 
         public static short PWM_Start(int slot, int ch)
         {
-            return LANNOTRA.pac_i8088W_PWM_Start(slot, ch);
+            return NativeMethods.pac_i8088W_PWM_Start(slot, ch);
         }
 
         public static short PWM_Stop(int slot, int ch)
         {
-            return LANNOTRA.pac_i8088W_PWM_Stop(slot, ch);
+            return NativeMethods.pac_i8088W_PWM_Stop(slot, ch);
         }
         public static short SetSyncChannel(int slot, int ch, short enBit)
         {
-            return LANNOTRA.pac_i8088W_SetSyncChannel(slot, ch, enBit);
+            return NativeMethods.pac_i8088W_SetSyncChannel(slot, ch, enBit);
         }
 
         public static short GetSyncChannel(int slot, int ch, ref short[] sycArr)
         {
-            return LANNOTRA.pac_i8088W_GetSyncChannel(slot, ch, sycArr);
+            return NativeMethods.pac_i8088W_GetSyncChannel(slot, ch, sycArr);
         }
 
         public static short Sync_Start(int slot)
         {
-            return LANNOTRA.pac_i8088W_Sync_Start(slot);
+            return NativeMethods.pac_i8088W_Sync_Start(slot);
         }
         public static short Sync_Stop(int slot)
         {
-            return LANNOTRA.pac_i8088W_Sync_Stop(slot);
+            return NativeMethods.pac_i8088W_Sync_Stop(slot);
         }
 
         public static short SetHardwareTrigChannel(int slot, int ch, int triggerState)
         {
-            return LANNOTRA.pac_i8088W_SetHardwareTrigChannel(slot, ch, triggerState);
+            return NativeMethods.pac_i8088W_SetHardwareTrigChannel(slot, ch, triggerState);
         }
 
         public static short GetHardwareTrigChannel(int slot, int ch, ref int triggerState)
         {
-            return LANNOTRA.pac_i8088W_GetHardwareTrigChannel(slot, ch, ref triggerState);
+            return NativeMethods.pac_i8088W_GetHardwareTrigChannel(slot, ch, ref triggerState);
         }
 
         public static short GetDI(int slot, ref int diVal, int[] diBitArr)
         {
-            short ret = -1;
-
-            ret = LANNOTRA.pac_i8088W_GetDI(slot, ref diVal, diBitArr);
-
-            return ret;
+            return NativeMethods.pac_i8088W_GetDI(slot, ref diVal, diBitArr);
         }
 
         public static short GetPWMActiveState(int slot, ref int pwmOutputState, int[] activeArray)
         {
-            return LANNOTRA.pac_i8088W_GetPWMActiveState(slot, ref pwmOutputState, activeArray);
+            return NativeMethods.pac_i8088W_GetPWMActiveState(slot, ref pwmOutputState, activeArray);
         }
 
         public static short SetLowPassFilter(int slot, int val)
         {
-            return LANNOTRA.pac_i8088W_SetLowPassFilter( slot, val);
+            return NativeMethods.pac_i8088W_SetLowPassFilter( slot, val);
         }
 
         public static short GetLowPassFilter(int slot, ref int val)
         {
-            return LANNOTRA.pac_i8088W_GetLowPassFilter(slot, ref val);
+            return NativeMethods.pac_i8088W_GetLowPassFilter(slot, ref val);
         }
 
         public static short SetPowerOnMode(int slot, short mode)
         {
-            return LANNOTRA.pac_i8088W_SetPowerOnMode(slot, mode);
+            return NativeMethods.pac_i8088W_SetPowerOnMode(slot, mode);
         }
 
         public static short GetPowerOnMode(int slot, ref short mode)
         {
-            return LANNOTRA.pac_i8088W_GetPowerOnMode(slot, ref mode);
+            return NativeMethods.pac_i8088W_GetPowerOnMode(slot, ref mode);
         }
 
         public static short WritePowerOnValue(int slot, uint DOval)
         {
-            return LANNOTRA.pac_i8088W_WritePowerOnValue(slot, DOval);
+            return NativeMethods.pac_i8088W_WritePowerOnValue(slot, DOval);
         }
 
         public static short ReadPowerOnValue(int slot, ref uint DOval)
         {
-            return LANNOTRA.pac_i8088W_ReadPowerOnValue(slot, ref DOval);
+            return NativeMethods.pac_i8088W_ReadPowerOnValue(slot, ref DOval);
         }
 
         public static short WriteSafeValue(int slot, uint DOval)
         {
-            return LANNOTRA.pac_i8088W_WriteSafeValue(slot, DOval);
+            return NativeMethods.pac_i8088W_WriteSafeValue(slot, DOval);
         }
 
         public static short ReadSafeValue(int slot, ref uint DOval)
         {
-            return LANNOTRA.pac_i8088W_ReadSafeValue(slot, ref DOval);
+            return NativeMethods.pac_i8088W_ReadSafeValue(slot, ref DOval);
         }
 
         public static short SetModuleWDTConfig(int slot, short enStatus, ushort wdtTimeout, int is_Overwrite)
         {
-            return LANNOTRA.pac_i8088W_SetModuleWDTConfig(slot, enStatus, wdtTimeout, is_Overwrite);
+            return NativeMethods.pac_i8088W_SetModuleWDTConfig(slot, enStatus, wdtTimeout, is_Overwrite);
         }
 
         public static short GetModuleWDTConfig(int slot, ref short enStatus, ref ushort wdtTimeout, ref int is_Overwrite)
         {
-            return LANNOTRA.pac_i8088W_GetModuleWDTConfig(slot, ref enStatus, ref wdtTimeout, ref is_Overwrite);
+            return NativeMethods.pac_i8088W_GetModuleWDTConfig(slot, ref enStatus, ref wdtTimeout, ref is_Overwrite);
         }
 
         public static short RefreshModuleWDT(int slot)
         {
-            return LANNOTRA.pac_i8088W_RefreshModuleWDT(slot);
+            return NativeMethods.pac_i8088W_RefreshModuleWDT(slot);
         }
 
         public static short GetModuleWDTStatus(int slot)
         {
-            return LANNOTRA.pac_i8088W_GetModuleWDTStatus(slot);
+            return NativeMethods.pac_i8088W_GetModuleWDTStatus(slot);
         }
 
         public static short ResetModuleWDT(int slot)
         {
-            return LANNOTRA.pac_i8088W_ResetModuleWDT(slot);
+            return NativeMethods.pac_i8088W_ResetModuleWDT(slot);
         }
     }
 }

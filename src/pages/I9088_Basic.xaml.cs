@@ -11,25 +11,25 @@ namespace i8088W_Basic_Info_Csharp.Pages
     using System;
     
     
-    public sealed partial class I9088_Basic : global::Windows.UI.Xaml.Controls.Page
+    public sealed partial class I9088_Basic : Page
     {
-        private global::Windows.UI.Xaml.Controls.TextBox[] FREQ_txt;
+        private TextBox[] FREQ_txt;
         
-        private global::Windows.UI.Xaml.Controls.TextBox[] Duty_txt;
+        private TextBox[] Duty_txt;
         
-        private global::Windows.UI.Xaml.Controls.ComboBox[] Mode_cbx;
+        private ComboBox[] Mode_cbx;
         
-        private global::Windows.UI.Xaml.Controls.TextBox[] Burst_txt;
+        private TextBox[] Burst_txt;
         
-        private global::Windows.UI.Xaml.Controls.CheckBox[] SYNC_ckb;
+        private CheckBox[] SYNC_ckb;
         
-        private global::Windows.UI.Xaml.Controls.Button[] Set_btn;
+        private Button[] Set_btn;
         
-        private global::Windows.UI.Xaml.Controls.Button[] Start_btn;
+        private Button[] Start_btn;
         
-        private global::Windows.UI.Xaml.Controls.TextBox[] PWM_txt;
+        private TextBox[] PWM_txt;
         
-        private global::Windows.UI.Xaml.Controls.Button[] State_btn;
+        private Button[] State_btn;
         
         private short slot = 0;
 
@@ -301,7 +301,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -316,7 +316,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -331,7 +331,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -346,7 +346,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -361,7 +361,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -376,7 +376,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -391,7 +391,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -406,7 +406,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -421,7 +421,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -436,7 +436,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -451,7 +451,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -466,7 +466,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -481,7 +481,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -496,7 +496,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -511,7 +511,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);
@@ -526,7 +526,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
             UInt16 duty, burst;
             if (!UInt16.TryParse(this.Burst_txt[ch].Text, out burst) || !UInt32.TryParse(this.FREQ_txt[ch].Text, out hz) || !UInt16.TryParse(this.Duty_txt[ch].Text, out duty))
             {
-                new global::Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
+                new Windows.UI.Popups.MessageDialog(String.Format("Wrong Frequency, Duty or Burst Count at CH{0}", ch)).ShowAsync();
                 return;
             }
             pac8088WNet.pac8088W.SetPWMCountMode(slot, ch, (Byte)this.Mode_cbx[ch].SelectedIndex);

@@ -544,7 +544,7 @@ namespace i8088W_Basic_Info_Csharp
       private void timer1_Tick(object sender, System.EventArgs e)
       {
          //--------------------
-         int state = 0;
+         int i = 0;
          int DO = 0;
          int[] b_out = new int[8];
          int DI = 0;
@@ -553,28 +553,28 @@ namespace i8088W_Basic_Info_Csharp
          if (slot != -1)
          {
             pac8088W.GetDI(slot, ref DI, b_in);
-            for (state = 0; state < 8; state++)
+            for (i = 0; i < 8; i++)
             {
-               if (b_in[state] == 1)
+               if (b_in[i] == 1)
                {
-                  DI_lab[state].Text = ("ON");
+                  DI_lab[i].Text = ("ON");
                }
                else
                {
-                  DI_lab[state].Text = ("OFF");
+                  DI_lab[i].Text = ("OFF");
                }
             }
 
             pac8088W.GetPWMActiveState(slot, ref DO, b_out);
-            for (state = 0; state < 8; state++)
+            for (i = 0; i < 8; i++)
             {
-               if (b_out[state] == 1)
+               if (b_out[i] == 1)
                {
-                  Status_lab[state].Text = ("ON");
+                  Status_lab[i].Text = ("ON");
                }
                else
                {
-                  Status_lab[state].Text = ("OFF");
+                  Status_lab[i].Text = ("OFF");
                }
             }
          }

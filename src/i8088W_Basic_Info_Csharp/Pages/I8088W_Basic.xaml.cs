@@ -132,7 +132,7 @@ namespace i8088W_Basic_Info_Csharp.Pages
 
             pac8088W.SetPWMDuty(slot, ch, hz, duty);
 
-            pac8088W.SetHardwareTrigChannel(slot, ch, (short)Trigger_cbx[ch].SelectedIndex);
+            pac8088W.SetHardwareTrigChannel(slot, ch, Trigger_cbx[ch].SelectedIndex);
         }
 
         private void Start_btn_Click(object sender, RoutedEventArgs e)
